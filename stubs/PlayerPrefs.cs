@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.PlayerPrefs (Unity is not here): ints kept by key, saved to PlayerPrefs.txt in the working folder.
+// Stand-in for Unity's PlayerPrefs: ints kept by key, saved to PlayerPrefs.txt in the working folder.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

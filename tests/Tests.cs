@@ -1,5 +1,5 @@
 #:project ../src/PrefsHelper.csproj
-// Checks each job of PrefsHelper in order; run from the project's root.
+// Checks each job of PrefsHelper; run from the project's root.
 using static PrefsHelper;
 
 int passed = 0, failed = 0;
