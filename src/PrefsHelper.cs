@@ -22,8 +22,7 @@ public class PrefsHelper
 	public static bool IsSoundOn()
 	{
 		int status = PlayerPrefs.GetInt("is_sound_on", 1);
-		bool isSoundOn = status == 1 ? true : false;
-		return isSoundOn;
+		return status == 1;
 	}
 	
 	public static void SetSoundOn(bool status)
@@ -36,8 +35,7 @@ public class PrefsHelper
 	public static bool IsMusicOn()
 	{
 		int status = PlayerPrefs.GetInt("is_music_on", 1);
-		bool isMusicOn = status == 1 ? true : false;
-		return isMusicOn;
+		return status == 1;
 	}
 	
 	public static void SetMusicOn(bool status)
